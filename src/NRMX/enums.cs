@@ -189,3 +189,660 @@ namespace NationalInstruments.RFmx.NRMX
         Type2O = 3,
     }
 }
+
+namespace NationalInstruments.RFmx.NRMX
+{
+    /// <summary>
+    /// Specifies whether the OBT filter is enabled in multicarrier cases.
+    /// </summary>
+    public enum RFmxNRMXModAccMulticarrierFilterEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies how the measured signal is synchronized.
+    /// </summary>
+    public enum RFmxNRMXModAccSynchronizationMode
+    {
+        /// <summary>
+        /// Synchronizes on the slot boundary.
+        /// </summary>
+        Slot = 0,
+        /// <summary>
+        /// Synchronizes on the frame boundary.
+        /// </summary>
+        Frame = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether the measurement offset and length are given in time units or in symbols.
+    /// </summary>
+    public enum RFmxNRMXModAccMeasurementLengthUnit
+    {
+        /// <summary>
+        /// The offset and length are in seconds.
+        /// </summary>
+        Time = 0,
+        /// <summary>
+        /// The offset and length are in symbols.
+        /// </summary>
+        Symbol = 1,
+        /// <summary>
+        /// The offset and length are in slots.
+        /// </summary>
+        Slot = 2,
+        /// <summary>
+        /// The offset and length are in half slots.
+        /// </summary>
+        HalfSlot = 3,
+    }
+
+    /// <summary>
+    /// Specifies the frequency error to estimate.
+    /// </summary>
+    public enum RFmxNRMXModAccFrequencyErrorEstimation
+    {
+        /// <summary>
+        /// No frequency error is estimated.
+        /// </summary>
+        Disabled = 0,
+        /// <summary>
+        /// The frequency error is estimated over the normal range.
+        /// </summary>
+        Normal = 1,
+        /// <summary>
+        /// The frequency error is estimated over a wide range.
+        /// </summary>
+        Wide = 2,
+    }
+
+    /// <summary>
+    /// Specifies whether the symbol clock error is estimated and used to demodulate the signal.
+    /// </summary>
+    public enum RFmxNRMXModAccSymbolClockErrorEstimationEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies which I/Q impairment model is used for correction.
+    /// </summary>
+    public enum RFmxNRMXModAccIQImpairmentsModel
+    {
+        /// <summary>
+        /// The transmitter impairment model.
+        /// </summary>
+        Tx = 0,
+        /// <summary>
+        /// The receiver impairment model.
+        /// </summary>
+        Rx = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether the I/Q origin offset is estimated during demodulation.
+    /// </summary>
+    public enum RFmxNRMXModAccIQOriginOffsetEstimationEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether I/Q impairments are estimated and used to demodulate the signal.
+    /// </summary>
+    public enum RFmxNRMXModAccIQMismatchEstimationEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether the I/Q gain imbalance is estimated and corrected.
+    /// </summary>
+    public enum RFmxNRMXModAccIQGainImbalanceCorrectionEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether the I/Q quadrature error is estimated and corrected.
+    /// </summary>
+    public enum RFmxNRMXModAccIQQuadratureErrorCorrectionEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether the I/Q timing skew is estimated and corrected.
+    /// </summary>
+    public enum RFmxNRMXModAccIQTimingSkewCorrectionEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether I/Q impairments are computed per subcarrier.
+    /// </summary>
+    public enum RFmxNRMXModAccIQImpairmentsPerSubcarrierEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether the compressed modulation metrics are computed.
+    /// </summary>
+    public enum RFmxNRMXModAccMagnitudeAndPhaseErrorEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether RMS and peak EVM are computed over the symbols with reference data.
+    /// </summary>
+    public enum RFmxNRMXModAccEvmReferenceDataSymbolsMode
+    {
+        /// <summary>
+        /// EVM is computed over all symbols.
+        /// </summary>
+        Default = 0,
+        /// <summary>
+        /// EVM is computed over the symbols with reference data.
+        /// </summary>
+        ReferenceDataSymbols = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether the spectrum of the measured signal is inverted.
+    /// </summary>
+    public enum RFmxNRMXModAccSpectrumInverted
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies the channel estimation method.
+    /// </summary>
+    public enum RFmxNRMXModAccChannelEstimationType
+    {
+        /// <summary>
+        /// The channel is estimated from the reference symbols.
+        /// </summary>
+        Reference = 0,
+        /// <summary>
+        /// The channel is estimated from the reference and data symbols.
+        /// </summary>
+        ReferenceAndData = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether phase tracking is performed during demodulation.
+    /// </summary>
+    public enum RFmxNRMXModAccPhaseTrackingMode
+    {
+        /// <summary>
+        /// No phase tracking.
+        /// </summary>
+        Disabled = 0,
+        /// <summary>
+        /// Phase tracking on the reference symbols.
+        /// </summary>
+        ReferenceOnly = 1,
+        /// <summary>
+        /// Phase tracking on the reference and data symbols.
+        /// </summary>
+        ReferenceAndData = 2,
+    }
+
+    /// <summary>
+    /// Specifies whether timing tracking is performed during demodulation.
+    /// </summary>
+    public enum RFmxNRMXModAccTimingTrackingMode
+    {
+        /// <summary>
+        /// No timing tracking.
+        /// </summary>
+        Disabled = 0,
+        /// <summary>
+        /// Timing tracking on the reference symbols.
+        /// </summary>
+        ReferenceOnly = 1,
+    }
+
+    /// <summary>
+    /// Specifies the interval over which errors are estimated before the FFT.
+    /// </summary>
+    public enum RFmxNRMXModAccPreFftErrorEstimationInterval
+    {
+        /// <summary>
+        /// Errors are estimated per slot.
+        /// </summary>
+        Slot = 0,
+        /// <summary>
+        /// Errors are estimated over the measurement length.
+        /// </summary>
+        MeasurementLength = 1,
+    }
+
+    /// <summary>
+    /// Specifies the unit of the EVM results.
+    /// </summary>
+    public enum RFmxNRMXModAccEvmUnit
+    {
+        /// <summary>
+        /// EVM in percent.
+        /// </summary>
+        Percentage = 0,
+        /// <summary>
+        /// EVM in decibels.
+        /// </summary>
+        dB = 1,
+    }
+
+    /// <summary>
+    /// Specifies the window type of the FFT used for demodulation.
+    /// </summary>
+    public enum RFmxNRMXModAccFftWindowType
+    {
+        /// <summary>
+        /// The window defined by 3GPP.
+        /// </summary>
+        Type3Gpp = 0,
+        /// <summary>
+        /// A window of custom length.
+        /// </summary>
+        TypeCustom = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether the errors of the DC subcarrier are removed before EVM is measured.
+    /// </summary>
+    public enum RFmxNRMXModAccDCSubcarrierRemovalEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether the carriers of a subblock share one configuration of the clock-related parameters.
+    /// </summary>
+    public enum RFmxNRMXModAccCommonClockSourceEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether EVM is measured after excluding the exclusion period.
+    /// </summary>
+    public enum RFmxNRMXModAccEvmWithExclusionPeriodEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies the spectral flatness condition.
+    /// </summary>
+    public enum RFmxNRMXModAccSpectralFlatnessCondition
+    {
+        /// <summary>
+        /// Normal conditions.
+        /// </summary>
+        Normal = 0,
+        /// <summary>
+        /// Extreme conditions.
+        /// </summary>
+        Extreme = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether the analyzer noise floor is subtracted from the measured EVM.
+    /// </summary>
+    public enum RFmxNRMXModAccNoiseCompensationEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether the input power is checked against the one of the noise measurement.
+    /// </summary>
+    public enum RFmxNRMXModAccNoiseCompensationInputPowerCheckEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether normal or advanced measurements are performed.
+    /// </summary>
+    public enum RFmxNRMXModAccMeasurementMode
+    {
+        /// <summary>
+        /// Normal measurements.
+        /// </summary>
+        Normal = 0,
+        /// <summary>
+        /// Advanced measurements.
+        /// </summary>
+        Advanced = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether DMRS symbols are included in the composite results.
+    /// </summary>
+    public enum RFmxNRMXModAccCompositeResultsIncludeDmrs
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether PTRS symbols are included in the composite results.
+    /// </summary>
+    public enum RFmxNRMXModAccCompositeResultsIncludePtrs
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether the ModAcc results are averaged.
+    /// </summary>
+    public enum RFmxNRMXModAccAveragingEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether the ADC range may overflow during auto level.
+    /// </summary>
+    public enum RFmxNRMXModAccAutoLevelAllowOverflow
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies whether the short frame is enabled.
+    /// </summary>
+    public enum RFmxNRMXModAccShortFrameEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Specifies the unit of the short frame length.
+    /// </summary>
+    public enum RFmxNRMXModAccShortFrameLengthUnit
+    {
+        /// <summary>
+        /// The length is in slots.
+        /// </summary>
+        Slot = 0,
+        /// <summary>
+        /// The length is in subframes.
+        /// </summary>
+        Subframe = 1,
+        /// <summary>
+        /// The length is in seconds.
+        /// </summary>
+        Time = 2,
+    }
+
+    /// <summary>
+    /// Specifies how the EVM of the transient periods is reported.
+    /// </summary>
+    public enum RFmxNRMXModAccTransientPeriodEvmMode
+    {
+        /// <summary>
+        /// No transient period is considered.
+        /// </summary>
+        Disabled = 0,
+        /// <summary>
+        /// The transient periods are excluded from EVM.
+        /// </summary>
+        Exclude = 1,
+        /// <summary>
+        /// The transient periods are reported separately.
+        /// </summary>
+        Include = 2,
+    }
+
+    /// <summary>
+    /// Use RFmxNRMXModAccIQMismatchEstimationEnabled.
+    /// </summary>
+    public enum RFmxNRMXModAccIQImpairmentsEstimationEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Use RFmxNRMXModAccPhaseTrackingMode.
+    /// </summary>
+    public enum RFmxNRMXModAccPhaseTrackingEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Use RFmxNRMXModAccTimingTrackingMode.
+    /// </summary>
+    public enum RFmxNRMXModAccTimingTrackingEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Use RFmxNRMXModAccTimingTrackingMode.
+    /// </summary>
+    public enum RFmxNRMXModTimingTrackingEnabled
+    {
+        /// <summary>
+        /// The setting is disabled.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The setting is enabled.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Indicates whether the ModAcc calibration data is valid.
+    /// </summary>
+    public enum RFmxNRMXModAccCalibrationDataValid
+    {
+        /// <summary>
+        /// The calibration data is out of date.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The calibration data is valid.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Indicates whether the ACP noise calibration data is valid.
+    /// </summary>
+    public enum RFmxNRMXAcpNoiseCalibrationDataValid
+    {
+        /// <summary>
+        /// The noise calibration data is out of date.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The noise calibration data is valid.
+        /// </summary>
+        True = 1,
+    }
+
+    /// <summary>
+    /// Indicates whether the CHP noise calibration data is valid.
+    /// </summary>
+    public enum RFmxNRMXChpNoiseCalibrationDataValid
+    {
+        /// <summary>
+        /// The noise calibration data is out of date.
+        /// </summary>
+        False = 0,
+        /// <summary>
+        /// The noise calibration data is valid.
+        /// </summary>
+        True = 1,
+    }
+}

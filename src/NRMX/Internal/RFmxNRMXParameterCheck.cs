@@ -43,7 +43,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             ValidateNotNull(selectorString, "selectorString");
             // Non-list mode qualifies by signal name, so only the signal prefix counts as already
             // qualified.
-            if (obj._signalConfigurationMode == (RFmxNRMXSignalConfigurationMode.NonList))
+            if (obj._signalConfigurationMode == (RFmxNRMXSignalConfigurationMode.Signal))
             {
                 // Prefix checks ignore case, so any casing of the prefix is rejected.
                 if (selectorString.StartsWith(RFmxNRMXBuildStringUtility.SignalStringPrefix, StringComparison.OrdinalIgnoreCase))
