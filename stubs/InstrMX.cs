@@ -41,10 +41,10 @@ namespace NationalInstruments.RFmx.InstrMX
             _handle.SetHandleAsInvalid();
         }
 
-        /// <summary>Closes the session on the driver.</summary>
+        /// <summary>Closes the session on the driver or device server.</summary>
         public void Close()
         {
-            _handle.Dispose();
+            Impl.Close();
         }
 
         public void Dispose()
@@ -88,6 +88,7 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
         internal abstract int CheckIfSignalExists(string signalName, out bool exists, out int personality);
         internal abstract int CheckIfListExists(string listName, out bool exists, out int personality);
         internal abstract int CreateDefaultSignalConfiguration(string signalName, int personalityId);
+        internal abstract void Close();
     }
 
     internal sealed class RFmxInstrMXNativeImpl : RFmxInstrMXImpl
@@ -123,6 +124,11 @@ namespace NationalInstruments.RFmx.InstrMX.Internal
         internal override int CreateDefaultSignalConfiguration(string signalName, int personalityId)
         {
             return RFmxInstr_CreateDefaultSignalConfiguration(_session.DangerousGetSafeHandle(), signalName, personalityId);
+        }
+
+        internal override void Close()
+        {
+            _session.DangerousGetSafeHandle().Dispose();
         }
 
         internal static int TestForError(int status)

@@ -1,5 +1,6 @@
 using System.Threading;
 using NationalInstruments.RFmx.InstrMX;
+using NationalInstruments.RFmx.InstrMX.Internal;
 using NationalInstruments.RFmx.NRMX.Internal;
 
 namespace NationalInstruments.RFmx.NRMX
@@ -23,7 +24,7 @@ namespace NationalInstruments.RFmx.NRMX
         {
             SignalConfigurationName = signalName;
             _signalConfigurationMode = RFmxNRMXSignalConfigurationMode.Signal;
-            Impl = new RFmxNRMXNativeImpl(this, instrSession, signalName, cloning);
+            Impl = IsGrpcSession(instrSession) ? new RFmxNRMXGrpcImpl(this, instrSession, signalName, cloning) : new RFmxNRMXNativeImpl(this, instrSession, signalName, cloning);
             Initialize();
         }
 
@@ -32,8 +33,14 @@ namespace NationalInstruments.RFmx.NRMX
         {
             _listName = listName;
             _signalConfigurationMode = RFmxNRMXSignalConfigurationMode.List;
-            Impl = new RFmxNRMXNativeImpl(this, instrSession, (RFmxNRMXList)this);
+            Impl = IsGrpcSession(instrSession) ? new RFmxNRMXGrpcImpl(this, instrSession, (RFmxNRMXList)this) : new RFmxNRMXNativeImpl(this, instrSession, (RFmxNRMXList)this);
             Initialize();
+        }
+
+        /// <summary>A session on a device server gets the gRPC implementation, a native session the native one.</summary>
+        private static bool IsGrpcSession(RFmxInstrMX instrSession)
+        {
+            return instrSession.Impl is RFmxInstrMXGrpcImpl;
         }
 
         private void Initialize()

@@ -1,11 +1,7 @@
 using Grpc.Core;
-using NationalInstruments.Analysis.Math.Internal.Interop;
-using NationalInstruments.Analysis.Spectrum.Internal.Interop;
-using NationalInstruments.Core;
 using NationalInstruments.Restricted;
-using NationalInstruments.RFmx.InstrMX.Grpc.Internal;
 using NationalInstruments.RFmx.InstrMX.Internal;
-using nirfmxnr_grpc;
+using NationalInstruments.Grpc.NiRFmxNR;
 using System;
 using System.Collections.Concurrent;
 using System.Linq;

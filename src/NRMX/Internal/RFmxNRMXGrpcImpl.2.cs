@@ -1,6 +1,5 @@
 using System;
 using System.Security;
-using NationalInstruments.ExtensibilityTypes;
 using NationalInstruments.Restricted;
 using NationalInstruments.RFmx.InstrGrpc.Internal;
 using NationalInstruments.RFmx.InstrMX.Internal;

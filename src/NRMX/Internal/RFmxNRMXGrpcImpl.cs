@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Grpc.Core;
-using nrdevice = NationalInstruments.Grpc.BrivaTec.BrivaTec;
+using nrdevice = NationalInstruments.Grpc.NiRFmxNR.NiRFmxNR;
 using NationalInstruments.RFmx.InstrMX;
 using NationalInstruments.RFmx.InstrMX.Internal;
 using NationalInstruments.RFmx.InstrGrpc.Internal;
@@ -15,6 +15,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         private RFmxInstrMX instrSession;
         private bool isDisposed;
         private RFmxInstrMXGrpcSessionInfo grpcSessionInfo;
+        private RFmxInstrMXGrpcSessionInfo _grpcSessionInfo { get { return grpcSessionInfo; } }
         /// <summary>
         /// Reported for any RpcException that carries no parseable "ni-error" code.
         /// </summary>
@@ -83,7 +84,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             var grpcSession = instrSession.GetGrpcSession();
 
             var grpcConnection = RFmxInstrMXGrpcConnections.GetInstance().RequestGrpcConnection(this, grpcChannelId);
-            grpcConnection.AddClientIfNecessary<nrdevice.BrivaTecClient>(() => new nrdevice.BrivaTecClient(grpcConnection.GrpcChannel));
+            grpcConnection.AddClientIfNecessary<nrdevice.NiRFmxNRClient>(() => new nrdevice.NiRFmxNRClient(grpcConnection.GrpcChannel));
             // Every call below goes through this pair of connection and server session, so this
             // must run before any TestForError call in the constructors.
             grpcSessionInfo = new RFmxInstrMXGrpcSessionInfo(grpcConnection, grpcSession);
@@ -261,7 +262,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                     // Several resources are within the same handle space, in which case we should only remove the current resource we were operating on.
                     InstrSession.RemoveCurrentResourceFromMap();
                 }
-                else if (Session._signalConfigurationMode == RFmxNRMXSignalConfigurationMode.SignalConfiguration)
+                else if (Session._signalConfigurationMode == RFmxNRMXSignalConfigurationMode.Signal)
                 {
                     // The existence check makes further calls on the instrument session while an
                     // exception is already being handled. Its return code is ignored, so a failure
