@@ -1,17 +1,27 @@
-// Runs every job of the NR personality once on an instrument session of the driver stand-in and
-// prints what comes back.
+// Runs every job of the NR personality once on a native instrument session of the driver stand-in
+// and once on a session through a device server, and prints what comes back. The device server's
+// address is the first argument; without one, the device server stand-in is started here on a free
+// loopback port.
 using System;
 using NationalInstruments;
+using NationalInstruments.DeviceServer;
 using NationalInstruments.RFmx.InstrMX;
 using NationalInstruments.RFmx.NRMX;
 
 internal static class Program
 {
-    private static void Main()
+    private static void Main(string[] args)
     {
         using (var instr = new RFmxInstrMX("Analyzer1", ""))
         {
             Console.WriteLine("== native session");
+            RunJobs(instr);
+        }
+
+        Uri deviceServer = new Uri(args.Length > 0 ? args[0] : DeviceServerHost.Address(DeviceServerHost.Start("--DeviceServer:Port=0")));
+        using (var instr = new RFmxInstrMX(deviceServer, "Analyzer1", ""))
+        {
+            Console.WriteLine("== gRPC session on " + deviceServer);
             RunJobs(instr);
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using Grpc.Core;
 using NationalInstruments.RFmx.InstrMX;
 using Xunit;
 
@@ -76,12 +77,22 @@ namespace NationalInstruments.RFmx.NRMX.Tests
             Assert.NotSame(list, instr.GetNRList("L1"));
         }
 
-        [Fact]
-        public void ErrorsOfAnotherSignalDoNotForgetThisOne()
+        [Theory, MemberData(nameof(Sessions.Kinds), MemberType = typeof(Sessions))]
+        public void DriverErrorOfAnExistingSignalKeepsItMapped(string kind)
         {
-            using var instr = Sessions.Open("native");
+            using var instr = Sessions.Open(kind);
             RFmxNRMX nr = instr.GetNRSignalConfiguration("s1");
             Assert.Throws<Exception>(() => nr.ModAcc.Configuration.AutoLevel("", 10.0));
+            Assert.Same(nr, instr.GetNRSignalConfiguration("s1"));
+        }
+
+        [Fact]
+        public void DeviceServerStatusOtherThanDriverErrorPassesThroughAsRpcException()
+        {
+            using var instr = Sessions.Open("grpc");
+            RFmxNRMX nr = instr.GetNRSignalConfiguration("s1");
+            var exception = Assert.Throws<RpcException>(() => nr.Impl.Commit(""));
+            Assert.Equal(StatusCode.Unimplemented, exception.StatusCode);
             Assert.Same(nr, instr.GetNRSignalConfiguration("s1"));
         }
     }

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using NationalInstruments.DeviceServer;
 using NationalInstruments.RFmx.InstrMX;
 
 namespace NationalInstruments.RFmx.NRMX.Tests
@@ -11,12 +13,16 @@ namespace NationalInstruments.RFmx.NRMX.Tests
             get
             {
                 yield return new object[] { "native" };
+                yield return new object[] { "grpc" };
             }
         }
 
+        /// <summary>The device server stand-in, started once in this process on a free loopback port.</summary>
+        private static readonly Lazy<Uri> DeviceServer = new Lazy<Uri>(() => new Uri(DeviceServerHost.Address(DeviceServerHost.Start("--DeviceServer:Port=0"))));
+
         public static RFmxInstrMX Open(string kind)
         {
-            return new RFmxInstrMX("Analyzer1", "");
+            return kind == "grpc" ? new RFmxInstrMX(DeviceServer.Value, "Analyzer1", "") : new RFmxInstrMX("Analyzer1", "");
         }
 
         /// <summary>A reference waveform whose largest I*I+Q*Q is peak.</summary>
