@@ -275,7 +275,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 }
                 else if (Session._signalConfigurationMode == RFmxNRMXSignalConfigurationMode.List)
                 {
-                    // Lists are checked only in List mode, and signals only in SignalConfiguration
+                    // Lists are checked only in List mode, and signals only in Signal
                     // mode, so each session cleans up just the kind of resource it was created
                     // for.
                     if (!CheckIfCurrentListExists())
