@@ -135,6 +135,17 @@ static void remove_target(session_t *s, target_t *t)
     *t = s->targets[--s->targetCount];
 }
 
+static int missing(session_t *s, const char *name, int isList)
+{
+    return fail(s, ERR_NOT_FOUND, isList ? "The list '%s' does not exist." : "The signal '%s' does not exist.", name);
+}
+
+/* The attribute key of a target and the terms of a selector: "signal::s1/sb0", "list::L1/". */
+static void target_key(const target_t *t, const char *terms, char *key)
+{
+    snprintf(key, 2 * NAME_SIZE, "%s::%s/%s", t->isList ? "list" : "signal", t->name, terms);
+}
+
 static int starts_with(const char *text, const char *prefix)
 {
     return strncasecmp(text, prefix, strlen(prefix)) == 0;
@@ -180,9 +191,9 @@ static int resolve(session_t *s, const char *selector, target_t **target, char *
         if (!*target)
             return fail(s, ERR_NOT_FOUND, "The default NR signal does not exist%s.", "");
     } else if (!(*target = find_target(s, name, isList))) {
-        return fail(s, ERR_NOT_FOUND, isList ? "The list '%s' does not exist." : "The signal '%s' does not exist.", name);
+        return missing(s, name, isList);
     }
-    snprintf(key, 2 * NAME_SIZE, "%s::%s/%s", (*target)->isList ? "list" : "signal", (*target)->name, rest);
+    target_key(*target, rest, key);
     return 0;
 }
 
@@ -288,15 +299,20 @@ EXPORT int RFmxNR_CreateSignalConfiguration(intptr_t handle, const char *signalN
     LEAVE;
 }
 
-EXPORT int RFmxNR_DeleteSignalConfiguration(intptr_t handle, const char *signalName)
+static int delete_target(intptr_t handle, const char *name, int isList)
 {
     ENTER(handle)
-    target_t *t = find_target(s, signalName, 0);
+    target_t *t = find_target(s, name, isList);
     if (t)
         remove_target(s, t);
     else
-        status = fail(s, ERR_NOT_FOUND, "The signal '%s' does not exist.", signalName);
+        status = missing(s, name, isList);
     LEAVE;
+}
+
+EXPORT int RFmxNR_DeleteSignalConfiguration(intptr_t handle, const char *signalName)
+{
+    return delete_target(handle, signalName, 0);
 }
 
 EXPORT int RFmxNR_CreateList(intptr_t handle, const char *listName)
@@ -308,13 +324,7 @@ EXPORT int RFmxNR_CreateList(intptr_t handle, const char *listName)
 
 EXPORT int RFmxNR_DeleteList(intptr_t handle, const char *listName)
 {
-    ENTER(handle)
-    target_t *t = find_target(s, listName, 1);
-    if (t)
-        remove_target(s, t);
-    else
-        status = fail(s, ERR_NOT_FOUND, "The list '%s' does not exist.", listName);
-    LEAVE;
+    return delete_target(handle, listName, 1);
 }
 
 EXPORT int RFmxNR_SetAttributeF64(intptr_t handle, const char *selector, int id, double value)
@@ -398,9 +408,8 @@ EXPORT int RFmxNR_ModAccAutoLevel(intptr_t handle, const char *selector, double 
         level = 10.0 * log10(peak);
     else
         status = WARN_REFERENCE_LEVEL_COERCED;
-    char levelKey[2 * NAME_SIZE];
-    snprintf(levelKey, sizeof(levelKey), "%s::%s/", target->isList ? "list" : "signal", target->name);
-    store_attribute(s, levelKey, ATTR_REFERENCE_LEVEL, level);
+    target_key(target, "", key);
+    store_attribute(s, key, ATTR_REFERENCE_LEVEL, level);
     LEAVE;
 }
 
