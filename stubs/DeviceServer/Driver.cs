@@ -76,6 +76,10 @@ namespace NationalInstruments.DeviceServer
         internal static extern int GetAttributeI32(IntPtr handle, string selectorString, int attributeId, out int value);
         [DllImport(Library, EntryPoint = "RFmxNR_SetAttributeI32", CharSet = CharSet.Ansi)]
         internal static extern int SetAttributeI32(IntPtr handle, string selectorString, int attributeId, int value);
+        [DllImport(Library, EntryPoint = "RFmxNR_GetAttributeU32", CharSet = CharSet.Ansi)]
+        internal static extern int GetAttributeU32(IntPtr handle, string selectorString, int attributeId, out uint value);
+        [DllImport(Library, EntryPoint = "RFmxNR_SetAttributeU32", CharSet = CharSet.Ansi)]
+        internal static extern int SetAttributeU32(IntPtr handle, string selectorString, int attributeId, uint value);
         [DllImport(Library, EntryPoint = "RFmxNR_GetAttributeF64", CharSet = CharSet.Ansi)]
         internal static extern int GetAttributeF64(IntPtr handle, string selectorString, int attributeId, out double value);
         [DllImport(Library, EntryPoint = "RFmxNR_SetAttributeF64", CharSet = CharSet.Ansi)]

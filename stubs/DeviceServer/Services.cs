@@ -88,6 +88,18 @@ namespace NationalInstruments.DeviceServer
             return Task.FromResult(new SetAttributeI32Response { Status = Call(request.Instrument, h => Driver.SetAttributeI32(h, request.SelectorString, request.AttributeID, request.AttrVal)) });
         }
 
+        public override Task<GetAttributeU32Response> GetAttributeU32(GetAttributeU32Request request, ServerCallContext context)
+        {
+            uint value = 0;
+            int status = Call(request.Instrument, h => Driver.GetAttributeU32(h, request.SelectorString, request.AttributeID, out value));
+            return Task.FromResult(new GetAttributeU32Response { Status = status, Value = value });
+        }
+
+        public override Task<SetAttributeU32Response> SetAttributeU32(SetAttributeU32Request request, ServerCallContext context)
+        {
+            return Task.FromResult(new SetAttributeU32Response { Status = Call(request.Instrument, h => Driver.SetAttributeU32(h, request.SelectorString, request.AttributeID, request.AttrVal)) });
+        }
+
         public override Task<GetAttributeF64Response> GetAttributeF64(GetAttributeF64Request request, ServerCallContext context)
         {
             double value = 0;

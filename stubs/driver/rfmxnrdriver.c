@@ -357,6 +357,19 @@ EXPORT int RFmxNR_GetAttributeI32(intptr_t handle, const char *selector, int id,
     return status;
 }
 
+EXPORT int RFmxNR_SetAttributeU32(intptr_t handle, const char *selector, int id, uint32_t value)
+{
+    return RFmxNR_SetAttributeF64(handle, selector, id, value);
+}
+
+EXPORT int RFmxNR_GetAttributeU32(intptr_t handle, const char *selector, int id, uint32_t *value)
+{
+    double stored = 0.0;
+    int status = RFmxNR_GetAttributeF64(handle, selector, id, &stored);
+    *value = (uint32_t)stored;
+    return status;
+}
+
 EXPORT int RFmxNR_ModAccCfgMeasurementMode(intptr_t handle, const char *selector, int measurementMode)
 {
     return RFmxNR_SetAttributeI32(handle, selector, ATTR_MODACC_MEASUREMENT_MODE, measurementMode);

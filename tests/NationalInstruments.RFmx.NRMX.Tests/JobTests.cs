@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using NationalInstruments.RFmx.InstrMX;
+using NationalInstruments.RFmx.NRMX.Internal;
 using Xunit;
 
 namespace NationalInstruments.RFmx.NRMX.Tests
@@ -76,6 +77,10 @@ namespace NationalInstruments.RFmx.NRMX.Tests
                 Assert.Equal(0, getter.Invoke(modAcc, arguments));
                 Assert.Equal(value, arguments[1]);
             }
+            IRFmxNRMXImpl impl = instr.GetNRSignalConfiguration("s1").Impl;
+            Assert.Equal(0, impl.SetAttributeU32("signal::s1/sb0", 9453700, 3000000000u));
+            impl.GetAttributeU32("signal::s1/sb0", 9453700, out uint unsignedValue);
+            Assert.Equal(3000000000u, unsignedValue);
         }
 
         [Theory, MemberData(nameof(Sessions.Kinds), MemberType = typeof(Sessions))]

@@ -31,10 +31,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         int DeleteList(bool ignoreDriverError);
 
         int GetAttributeString(string selectorString, int attributeID, out string attrVal);
-        /// <summary>
-        /// Despite the U32 in its name, this getter returns the value through a signed byte.
-        /// </summary>
-        int GetAttributeU32(string selectorString, int attributeID, out sbyte attrVal);
+        int GetAttributeU32(string selectorString, int attributeID, out uint attrVal);
         int GetAttributeF64(string selectorString, int attributeID, out double attrVal);
         int GetAttributeI32(string selectorString, int attributeID, out int attrVal);
         /// <summary>
@@ -44,10 +41,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         int GetAttributeI32(string selectorString, int attributeID, out bool attrVal);
 
         int SetAttributeString(string selectorString, int attributeID, string attrVal);
-        /// <summary>
-        /// Setter paired with GetAttributeU32, and it also passes the value as a signed byte.
-        /// </summary>
-        int SetAttributeU32(string selectorString, int attributeID, sbyte attrVal);
+        int SetAttributeU32(string selectorString, int attributeID, uint attrVal);
         int SetAttributeF64(string selectorString, int attributeID, double attrVal);
         int SetAttributeI32(string selectorString, int attributeID, int attrVal);
         /// <summary>

@@ -147,9 +147,9 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         }
 
         [System.Security.SecurityCritical]
-        public int GetAttributeU32(string selectorString, int attributeID, out sbyte attrVal)
+        public int GetAttributeU32(string selectorString, int attributeID, out uint attrVal)
         {
-            sbyte value = 0;
+            uint value = 0;
             int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetAttributeU32(grpcSessionInfo, selectorString, attributeID, out value); });
             attrVal = value;
             return retVal;
@@ -190,7 +190,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         }
 
         [System.Security.SecurityCritical]
-        public int SetAttributeU32(string selectorString, int attributeID, sbyte attrVal)
+        public int SetAttributeU32(string selectorString, int attributeID, uint attrVal)
         {
             return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.SetAttributeU32(grpcSessionInfo, selectorString, attributeID, attrVal); });
         }

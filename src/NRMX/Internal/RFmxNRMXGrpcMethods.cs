@@ -440,10 +440,10 @@ namespace NationalInstruments.RFmx.NRGrpc.Internal
             return response.Status;
         }
 
-        internal static int GetAttributeU32(RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int attributeID, out sbyte value)
+        internal static int GetAttributeU32(RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int attributeID, out uint value)
         {
             var response = Client(sessionInfo).GetAttributeU32(new GetAttributeU32Request { Instrument = sessionInfo.Session, SelectorString = selectorString ?? string.Empty, AttributeID = attributeID });
-            value = (sbyte)response.Value;
+            value = response.Value;
             return response.Status;
         }
 
@@ -1574,7 +1574,7 @@ namespace NationalInstruments.RFmx.NRGrpc.Internal
             return response.Status;
         }
 
-        internal static int SetAttributeU32(RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int attributeID, sbyte attrVal)
+        internal static int SetAttributeU32(RFmxInstrMXGrpcSessionInfo sessionInfo, string selectorString, int attributeID, uint attrVal)
         {
             var response = Client(sessionInfo).SetAttributeU32(new SetAttributeU32Request { Instrument = sessionInfo.Session, SelectorString = selectorString ?? string.Empty, AttributeID = attributeID, AttrVal = attrVal });
             return response.Status;

@@ -141,7 +141,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         }
 
         [SecurityCritical]
-        public int GetAttributeU32(string selectorString, int attributeID, out sbyte attrVal)
+        public int GetAttributeU32(string selectorString, int attributeID, out uint attrVal)
         {
             return TestForError(RFmxNRMXNativeMethods.GetAttributeU32(InstrHandle, selectorString, attributeID, out attrVal));
         }
@@ -180,7 +180,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         }
 
         [SecurityCritical]
-        public int SetAttributeU32(string selectorString, int attributeID, sbyte attrVal)
+        public int SetAttributeU32(string selectorString, int attributeID, uint attrVal)
         {
             return TestForError(RFmxNRMXNativeMethods.SetAttributeU32(InstrHandle, selectorString, attributeID, attrVal));
         }

@@ -39,7 +39,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             return error;
         }
         [DllImport(DriverLibrary, EntryPoint = "RFmxNR_GetAttributeU32", CharSet = CharSet.Ansi)]
-        internal static extern int GetAttributeU32(RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, out sbyte attrVal);
+        internal static extern int GetAttributeU32(RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, out uint attrVal);
         [DllImport(DriverLibrary, EntryPoint = "RFmxNR_GetAttributeF64", CharSet = CharSet.Ansi)]
         internal static extern int GetAttributeF64(RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, out double attrVal);
         [DllImport(DriverLibrary, EntryPoint = "RFmxNR_GetAttributeI32", CharSet = CharSet.Ansi)]
@@ -47,7 +47,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         [DllImport(DriverLibrary, EntryPoint = "RFmxNR_SetAttributeString", CharSet = CharSet.Ansi)]
         internal static extern int SetAttributeString(RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, string attrVal);
         [DllImport(DriverLibrary, EntryPoint = "RFmxNR_SetAttributeU32", CharSet = CharSet.Ansi)]
-        internal static extern int SetAttributeU32(RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, sbyte attrVal);
+        internal static extern int SetAttributeU32(RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, uint attrVal);
         [DllImport(DriverLibrary, EntryPoint = "RFmxNR_SetAttributeF64", CharSet = CharSet.Ansi)]
         internal static extern int SetAttributeF64(RFmxInstrMXHandle instrumentHandle, string selectorString, int attributeID, double attrVal);
         [DllImport(DriverLibrary, EntryPoint = "RFmxNR_SetAttributeI32", CharSet = CharSet.Ansi)]
