@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Grpc.Core;
-using nrdevice = NationalInstruments.Grpc.NiRFmxNR.NiRFmxNR;
+using NRDevice = NationalInstruments.Grpc.NiRFmxNR.NiRFmxNR;
 using NationalInstruments.RFmx.InstrMX;
 using NationalInstruments.RFmx.InstrMX.Internal;
 using NationalInstruments.RFmx.InstrGrpc.Internal;
@@ -14,8 +14,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
     {
         private RFmxInstrMX instrSession;
         private bool isDisposed;
-        private RFmxInstrMXGrpcSessionInfo grpcSessionInfo;
-        private RFmxInstrMXGrpcSessionInfo _grpcSessionInfo { get { return grpcSessionInfo; } }
+        private RFmxInstrMXGrpcSessionInfo _grpcSessionInfo;
         /// <summary>
         /// Reported for any RpcException that carries no parseable "ni-error" code.
         /// </summary>
@@ -43,7 +42,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 // the server to create again.
                 if (!signalExists || personality != ((1<<8)))
                 {
-                    TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CreateSignalConfiguration(grpcSessionInfo, signalName); });
+                    TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CreateSignalConfiguration(_grpcSessionInfo, signalName); });
                 }
             }
             else if (!cloning && signalName.Equals(RFmxNRMX.DefaultSignalName))
@@ -84,10 +83,10 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             var grpcSession = instrSession.GetGrpcSession();
 
             var grpcConnection = RFmxInstrMXGrpcConnections.GetInstance().RequestGrpcConnection(this, grpcChannelId);
-            grpcConnection.AddClientIfNecessary<nrdevice.NiRFmxNRClient>(() => new nrdevice.NiRFmxNRClient(grpcConnection.GrpcChannel));
+            grpcConnection.AddClientIfNecessary<NRDevice.NiRFmxNRClient>(() => new NRDevice.NiRFmxNRClient(grpcConnection.GrpcChannel));
             // Every call below goes through this pair of connection and server session, so this
             // must run before any TestForError call in the constructors.
-            grpcSessionInfo = new RFmxInstrMXGrpcSessionInfo(grpcConnection, grpcSession);
+            _grpcSessionInfo = new RFmxInstrMXGrpcSessionInfo(grpcConnection, grpcSession);
         }
 
         [System.Security.SecurityCritical]
@@ -105,26 +104,26 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         {
             // When ignoreDriverError is true, no remote call is made and 0 is returned. The server
             // signal is left in place, and only the caller's local cleanup happens.
-            return ignoreDriverError ? 0 : TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.DeleteSignalConfiguration(grpcSessionInfo, Session.SignalConfigurationName); });
+            return ignoreDriverError ? 0 : TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.DeleteSignalConfiguration(_grpcSessionInfo, Session.SignalConfigurationName); });
         }
 
         [System.Security.SecurityCritical]
         public int CloneSignalConfiguration(string oldSignalName, string newSignalName)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CloneSignalConfiguration(grpcSessionInfo, oldSignalName, newSignalName); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CloneSignalConfiguration(_grpcSessionInfo, oldSignalName, newSignalName); });
         }
 
         [System.Security.SecurityCritical]
         public int CreateList(string listName)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CreateList(grpcSessionInfo, listName); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CreateList(_grpcSessionInfo, listName); });
         }
 
         [System.Security.SecurityCritical]
         public int CreateListStep(string selectorString, out int createdStepIndex)
         {
             int tempCreatedStepIndex = 0;
-            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CreateListStep(grpcSessionInfo, selectorString, out tempCreatedStepIndex); });
+            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CreateListStep(_grpcSessionInfo, selectorString, out tempCreatedStepIndex); });
             createdStepIndex = (int)tempCreatedStepIndex;
             return retVal;
         }
@@ -134,14 +133,14 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         {
             // Same pattern as DeleteSignalConfiguration: with ignoreDriverError set, the list
             // stays on the server and nothing is reported.
-            return ignoreDriverError ? 0 : TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.DeleteList(grpcSessionInfo, this.Session._listName); });
+            return ignoreDriverError ? 0 : TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.DeleteList(_grpcSessionInfo, this.Session._listName); });
         }
 
         [System.Security.SecurityCritical]
         public int GetAttributeString(string selectorString, int attributeID, out string attrVal)
         {
             string value = string.Empty;
-            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetAttributeString(grpcSessionInfo, selectorString, attributeID, out value); });
+            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetAttributeString(_grpcSessionInfo, selectorString, attributeID, out value); });
             attrVal = value;
             return retVal;
         }
@@ -150,7 +149,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         public int GetAttributeU32(string selectorString, int attributeID, out uint attrVal)
         {
             uint value = 0;
-            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetAttributeU32(grpcSessionInfo, selectorString, attributeID, out value); });
+            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetAttributeU32(_grpcSessionInfo, selectorString, attributeID, out value); });
             attrVal = value;
             return retVal;
         }
@@ -159,7 +158,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         public int GetAttributeF64(string selectorString, int attributeID, out double attrVal)
         {
             double value = 0;
-            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetAttributeF64(grpcSessionInfo, selectorString, attributeID, out value); });
+            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetAttributeF64(_grpcSessionInfo, selectorString, attributeID, out value); });
             attrVal = value;
             return retVal;
         }
@@ -168,7 +167,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         public int GetAttributeI32(string selectorString, int attributeID, out int attrVal)
         {
             int value = 0;
-            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetAttributeI32(grpcSessionInfo, selectorString, attributeID, out value); });
+            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetAttributeI32(_grpcSessionInfo, selectorString, attributeID, out value); });
             attrVal = value;
             return retVal;
         }
@@ -177,7 +176,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         public int GetAttributeI32(string selectorString, int attributeID, out bool attrVal)
         {
             int value = 0;
-            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetAttributeI32(grpcSessionInfo, selectorString, attributeID, out value); });
+            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetAttributeI32(_grpcSessionInfo, selectorString, attributeID, out value); });
             // Any nonzero server value reads as true, and only 0 reads as false.
             attrVal = System.Convert.ToBoolean(value);
             return retVal;
@@ -186,32 +185,32 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         [System.Security.SecurityCritical]
         public int SetAttributeString(string selectorString, int attributeID, string attrVal)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.SetAttributeString(grpcSessionInfo, selectorString, attributeID, attrVal); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.SetAttributeString(_grpcSessionInfo, selectorString, attributeID, attrVal); });
         }
 
         [System.Security.SecurityCritical]
         public int SetAttributeU32(string selectorString, int attributeID, uint attrVal)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.SetAttributeU32(grpcSessionInfo, selectorString, attributeID, attrVal); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.SetAttributeU32(_grpcSessionInfo, selectorString, attributeID, attrVal); });
         }
 
         [System.Security.SecurityCritical]
         public int SetAttributeF64(string selectorString, int attributeID, double attrVal)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.SetAttributeF64(grpcSessionInfo, selectorString, attributeID, attrVal); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.SetAttributeF64(_grpcSessionInfo, selectorString, attributeID, attrVal); });
         }
 
         [System.Security.SecurityCritical]
         public int SetAttributeI32(string selectorString, int attributeID, int attrVal)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.SetAttributeI32(grpcSessionInfo, selectorString, attributeID, attrVal); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.SetAttributeI32(_grpcSessionInfo, selectorString, attributeID, attrVal); });
         }
 
         [System.Security.SecurityCritical]
         public int SetAttributeI32(string selectorString, int attributeID, bool attrVal)
         {
             // true is sent as 1 and false as 0.
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.SetAttributeI32(grpcSessionInfo, selectorString, attributeID, System.Convert.ToInt32(attrVal)); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.SetAttributeI32(_grpcSessionInfo, selectorString, attributeID, System.Convert.ToInt32(attrVal)); });
         }
 
         [System.Security.SecurityCritical]
@@ -219,7 +218,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         {
             int tempErrorCode = 0;
             string tempErrorDescription = string.Empty;
-            int ret = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetError(grpcSessionInfo, out tempErrorCode, out tempErrorDescription); });
+            int ret = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetError(_grpcSessionInfo, out tempErrorCode, out tempErrorDescription); });
             errorCode = (int)tempErrorCode;
             errorDescription = tempErrorDescription;
             return ret;
@@ -229,7 +228,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         public int GetErrorString(int errorCode, out string errorDescription)
         {
             string tempErrorDescription = string.Empty;
-            int ret = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetErrorString(grpcSessionInfo, errorCode, out tempErrorDescription); });
+            int ret = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetErrorString(_grpcSessionInfo, errorCode, out tempErrorDescription); });
             errorDescription = tempErrorDescription;
             return ret;
         }
@@ -417,7 +416,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
 
                     // This has to match the channel id used in RequestGrpcConnection so that the
                     // shared connection's observer count stays balanced.
-                    RFmxInstrMXGrpcConnections.GetInstance().RelinquishGrpcConnection(this, grpcSessionInfo.GrpcConnection.GrpcChannelId);
+                    RFmxInstrMXGrpcConnections.GetInstance().RelinquishGrpcConnection(this, _grpcSessionInfo.GrpcConnection.GrpcChannelId);
                 }
 
                 isDisposed = true;
@@ -440,19 +439,19 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 dx = referenceWaveform.PrecisionTiming.SampleInterval.TotalSeconds;
                 complexWaveformData = referenceWaveform.GetRawData();
             }
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ModAccCfgReferenceWaveform(grpcSessionInfo, selectorString, x0, dx, complexWaveformData); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ModAccCfgReferenceWaveform(_grpcSessionInfo, selectorString, x0, dx, complexWaveformData); });
         }
 
         [System.Security.SecurityCritical]
         public int ModAccAutoLevel(string selectorString, double timeout)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ModAccAutoLevel(grpcSessionInfo, selectorString, timeout); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ModAccAutoLevel(_grpcSessionInfo, selectorString, timeout); });
         }
 
         [System.Security.SecurityCritical]
         public int AbortMeasurements(string selectorString)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AbortMeasurements(grpcSessionInfo, selectorString); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AbortMeasurements(_grpcSessionInfo, selectorString); });
         }
 
         [System.Security.SecurityCritical]
@@ -468,7 +467,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 dx = iq.PrecisionTiming.SampleInterval.TotalSeconds;
                 complexWaveformData = iq.GetRawData();
             }
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AnalyzeIQ1Waveform(grpcSessionInfo, selectorString, resultName, x0, dx, complexWaveformData, reset, reserved); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AnalyzeIQ1Waveform(_grpcSessionInfo, selectorString, resultName, x0, dx, complexWaveformData, reset, reserved); });
         }
 
         [System.Security.SecurityCritical]
@@ -485,14 +484,14 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 dx = spectrum.FrequencyIncrement;
                 spectrumData = spectrum.GetData();
             }
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AnalyzeSpectrum1Waveform(grpcSessionInfo, selectorString, resultName, x0, dx, spectrumData, reset, reserved); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AnalyzeSpectrum1Waveform(_grpcSessionInfo, selectorString, resultName, x0, dx, spectrumData, reset, reserved); });
         }
 
         [System.Security.SecurityCritical]
         public int AutoLevel(string selectorString, double measurementInterval, out double referenceLevel)
         {
             double referenceLevelTemp = 0.0;
-            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AutoLevel(grpcSessionInfo, selectorString, measurementInterval, out referenceLevelTemp); });
+            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AutoLevel(_grpcSessionInfo, selectorString, measurementInterval, out referenceLevelTemp); });
             referenceLevel = (double)referenceLevelTemp;
             return retVal;
         }
@@ -501,7 +500,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         public int CheckMeasurementStatus(string selectorString, out bool isDone)
         {
             bool isDoneTemp = false;
-            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CheckMeasurementStatus(grpcSessionInfo, selectorString, out isDoneTemp); });
+            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CheckMeasurementStatus(_grpcSessionInfo, selectorString, out isDoneTemp); });
             isDone = (bool)isDoneTemp;
             return retVal;
         }
@@ -509,79 +508,79 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         [System.Security.SecurityCritical]
         public int ClearAllNamedResults(string selectorString)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ClearAllNamedResults(grpcSessionInfo, selectorString); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ClearAllNamedResults(_grpcSessionInfo, selectorString); });
         }
 
         [System.Security.SecurityCritical]
         public int ClearNamedResult(string selectorString)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ClearNamedResult(grpcSessionInfo, selectorString); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ClearNamedResult(_grpcSessionInfo, selectorString); });
         }
 
         [System.Security.SecurityCritical]
         public int Commit(string selectorString)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.Commit(grpcSessionInfo, selectorString); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.Commit(_grpcSessionInfo, selectorString); });
         }
 
         [System.Security.SecurityCritical]
         public int ConfigureDigitalEdgeTrigger(string selectorString, string digitalEdgeTriggerSource, int digitalEdgeTriggerEdge, double triggerDelay, bool enableTrigger)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CfgDigitalEdgeTrigger(grpcSessionInfo, selectorString, digitalEdgeTriggerSource, digitalEdgeTriggerEdge, triggerDelay, enableTrigger); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CfgDigitalEdgeTrigger(_grpcSessionInfo, selectorString, digitalEdgeTriggerSource, digitalEdgeTriggerEdge, triggerDelay, enableTrigger); });
         }
 
         [System.Security.SecurityCritical]
         public int ConfigureIQPowerEdgeTrigger(string selectorString, string iqPowerEdgeTriggerSource, int iqPowerEdgeTriggerSlope, double iqPowerEdgeTriggerLevel, double triggerDelay, int triggerMinimumQuietTimeMode, double triggerMinimumQuietTimeDuration, int iqPowerEdgeTriggerLevelType, bool enableTrigger)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CfgIQPowerEdgeTrigger(grpcSessionInfo, selectorString, iqPowerEdgeTriggerSource, iqPowerEdgeTriggerSlope, iqPowerEdgeTriggerLevel, triggerDelay, triggerMinimumQuietTimeMode, triggerMinimumQuietTimeDuration, iqPowerEdgeTriggerLevelType, enableTrigger); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CfgIQPowerEdgeTrigger(_grpcSessionInfo, selectorString, iqPowerEdgeTriggerSource, iqPowerEdgeTriggerSlope, iqPowerEdgeTriggerLevel, triggerDelay, triggerMinimumQuietTimeMode, triggerMinimumQuietTimeDuration, iqPowerEdgeTriggerLevelType, enableTrigger); });
         }
 
         [System.Security.SecurityCritical]
         public int ConfigureSoftwareEdgeTrigger(string selectorString, double triggerDelay, bool enableTrigger)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CfgSoftwareEdgeTrigger(grpcSessionInfo, selectorString, triggerDelay, enableTrigger); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CfgSoftwareEdgeTrigger(_grpcSessionInfo, selectorString, triggerDelay, enableTrigger); });
         }
 
         [System.Security.SecurityCritical]
         public int CreateSignalConfiguration(string selectorString)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CreateSignalConfiguration(grpcSessionInfo, selectorString); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CreateSignalConfiguration(_grpcSessionInfo, selectorString); });
         }
 
         [System.Security.SecurityCritical]
         public int DisableTrigger(string selectorString)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.DisableTrigger(grpcSessionInfo, selectorString); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.DisableTrigger(_grpcSessionInfo, selectorString); });
         }
 
         [System.Security.SecurityCritical]
         public int Initiate(string selectorString, string resultName)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.Initiate(grpcSessionInfo, selectorString, resultName); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.Initiate(_grpcSessionInfo, selectorString, resultName); });
         }
 
         [System.Security.SecurityCritical]
         public int ResetToDefault(string selectorString)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ResetToDefault(grpcSessionInfo, selectorString); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ResetToDefault(_grpcSessionInfo, selectorString); });
         }
 
         [System.Security.SecurityCritical]
         public int SelectMeasurements(string selectorString, int measurement, bool enableAllTraces)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.SelectMeasurements(grpcSessionInfo, selectorString, measurement, enableAllTraces); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.SelectMeasurements(_grpcSessionInfo, selectorString, measurement, enableAllTraces); });
         }
 
         [System.Security.SecurityCritical]
         public int WaitForMeasurementComplete(string selectorString, double timeout)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.WaitForMeasurementComplete(grpcSessionInfo, selectorString, timeout); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.WaitForMeasurementComplete(_grpcSessionInfo, selectorString, timeout); });
         }
 
         [System.Security.SecurityCritical]
         public int LoadFromGenerationConfigurationFile(string selectorString, string filePath, int configurationIndex)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.LoadFromGenerationConfigurationFile(grpcSessionInfo, selectorString, filePath, configurationIndex); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.LoadFromGenerationConfigurationFile(_grpcSessionInfo, selectorString, filePath, configurationIndex); });
         }
 
         [System.Security.SecurityCritical]
@@ -599,7 +598,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 complexWaveformData = iq.GetRawData();
             }
             bool averagingDoneTemp = false;
-            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AnalyzeIQ(grpcSessionInfo, selectorString, resultName, x0, dx, complexWaveformData, reset, out averagingDoneTemp); });
+            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AnalyzeIQ(_grpcSessionInfo, selectorString, resultName, x0, dx, complexWaveformData, reset, out averagingDoneTemp); });
             averagingDone = (bool)averagingDoneTemp;
             return retVal;
         }
@@ -619,7 +618,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 spectrumData = spectrum.GetData();
             }
             bool averagingDoneTemp = false;
-            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AnalyzeSpectrum(grpcSessionInfo, selectorString, resultName, x0, dx, spectrumData, reset, out averagingDoneTemp); });
+            int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AnalyzeSpectrum(_grpcSessionInfo, selectorString, resultName, x0, dx, spectrumData, reset, out averagingDoneTemp); });
             averagingDone = (bool)averagingDoneTemp;
             return retVal;
         }
@@ -627,79 +626,79 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         [System.Security.SecurityCritical]
         public int ModAccConfigureMeasurementMode(string selectorString, int measurementMode)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ModAccCfgMeasurementMode(grpcSessionInfo, selectorString, measurementMode); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ModAccCfgMeasurementMode(_grpcSessionInfo, selectorString, measurementMode); });
         }
 
         [System.Security.SecurityCritical]
         public int ModAccConfigureNoiseCompensationEnabled(string selectorString, int noiseCompensationEnabled)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ModAccCfgNoiseCompensationEnabled(grpcSessionInfo, selectorString, noiseCompensationEnabled); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ModAccCfgNoiseCompensationEnabled(_grpcSessionInfo, selectorString, noiseCompensationEnabled); });
         }
 
         [System.Security.SecurityCritical]
         public int AcpConfigureAveraging(string selectorString, int averagingEnabled, int averagingCount, int averagingType)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgAveraging(grpcSessionInfo, selectorString, averagingEnabled, averagingCount, averagingType); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgAveraging(_grpcSessionInfo, selectorString, averagingEnabled, averagingCount, averagingType); });
         }
 
         [System.Security.SecurityCritical]
         public int AcpConfigureMeasurementMethod(string selectorString, int measurementMethod)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgMeasurementMethod(grpcSessionInfo, selectorString, measurementMethod); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgMeasurementMethod(_grpcSessionInfo, selectorString, measurementMethod); });
         }
 
         [System.Security.SecurityCritical]
         public int AcpConfigureNoiseCompensationEnabled(string selectorString, int noiseCompensationEnabled)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgNoiseCompensationEnabled(grpcSessionInfo, selectorString, noiseCompensationEnabled); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgNoiseCompensationEnabled(_grpcSessionInfo, selectorString, noiseCompensationEnabled); });
         }
 
         [System.Security.SecurityCritical]
         public int AcpConfigureNumberOfEndcOffsets(string selectorString, int numberOfEndcOffsets)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgNumberOfENDCOffsets(grpcSessionInfo, selectorString, numberOfEndcOffsets); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgNumberOfENDCOffsets(_grpcSessionInfo, selectorString, numberOfEndcOffsets); });
         }
 
         [System.Security.SecurityCritical]
         public int AcpConfigureNumberOfEutraOffsets(string selectorString, int numberOfEutraOffsets)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgNumberOfEUTRAOffsets(grpcSessionInfo, selectorString, numberOfEutraOffsets); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgNumberOfEUTRAOffsets(_grpcSessionInfo, selectorString, numberOfEutraOffsets); });
         }
 
         [System.Security.SecurityCritical]
         public int AcpConfigureNumberOfNROffsets(string selectorString, int numberOfNROffsets)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgNumberOfNROffsets(grpcSessionInfo, selectorString, numberOfNROffsets); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgNumberOfNROffsets(_grpcSessionInfo, selectorString, numberOfNROffsets); });
         }
 
         [System.Security.SecurityCritical]
         public int AcpConfigureNumberOfUtraOffsets(string selectorString, int numberOfUtraOffsets)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgNumberOfUTRAOffsets(grpcSessionInfo, selectorString, numberOfUtraOffsets); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgNumberOfUTRAOffsets(_grpcSessionInfo, selectorString, numberOfUtraOffsets); });
         }
 
         [System.Security.SecurityCritical]
         public int AcpConfigureRbwFilter(string selectorString, int rbwAuto, double rbw, int rbwFilterType)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgRBWFilter(grpcSessionInfo, selectorString, rbwAuto, rbw, rbwFilterType); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgRBWFilter(_grpcSessionInfo, selectorString, rbwAuto, rbw, rbwFilterType); });
         }
 
         [System.Security.SecurityCritical]
         public int AcpConfigureSweepTime(string selectorString, int sweepTimeAuto, double sweepTimeInterval)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgSweepTime(grpcSessionInfo, selectorString, sweepTimeAuto, sweepTimeInterval); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgSweepTime(_grpcSessionInfo, selectorString, sweepTimeAuto, sweepTimeInterval); });
         }
 
         [System.Security.SecurityCritical]
         public int AcpConfigurePowerUnits(string selectorString, int powerUnits)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgPowerUnits(grpcSessionInfo, selectorString, powerUnits); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.ACPCfgPowerUnits(_grpcSessionInfo, selectorString, powerUnits); });
         }
 
         [System.Security.SecurityCritical]
         public int PvtConfigureAveraging(string selectorString, int averagingEnabled, int averagingCount, int averagingType)
         {
-            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.PVTCfgAveraging(grpcSessionInfo, selectorString, averagingEnabled, averagingCount, averagingType); });
+            return TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.PVTCfgAveraging(_grpcSessionInfo, selectorString, averagingEnabled, averagingCount, averagingType); });
         }
     }
 }
