@@ -34,16 +34,16 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         {
             _instrSession = instrSession;
             // A named signal is created only when the driver does not report it as existing with
-            // state 256. The default signal goes through the branch below, which uses its
+            // personality 256. The default signal goes through the branch below, which uses its
             // user-visible name.
             if (!cloning && !signalName.Equals(RFmxNRMX.DefaultSignalName))
             {
                 bool exists;
-                int signalConfigState;
-                TestForError(instrSession.Impl.CheckIfSignalExists(signalName, out exists, out signalConfigState));
-                // Existing but with a state other than 256 is handled the same as missing, so the
-                // configuration is created again.
-                if (!exists || signalConfigState != 256)
+                int personality;
+                TestForError(instrSession.Impl.CheckIfSignalExists(signalName, out exists, out personality));
+                // Existing but with a personality other than 256 is handled the same as missing, so
+                // the configuration is created again.
+                if (!exists || personality != 256)
                 {
                     TestForError(RFmxNRMXNativeMethods.CreateSignalConfiguration(InstrHandle, signalName));
                 }
@@ -51,11 +51,11 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             else if (!cloning && signalName.Equals(RFmxNRMX.DefaultSignalName))
             {
                 bool exists;
-                int signalConfigState;
+                int personality;
                 // The default signal is looked up by its user-visible name, not by
                 // DefaultSignalName, because that is the name the driver side knows it by.
-                TestForError(instrSession.Impl.CheckIfSignalExists(RFmxNRMX.DefaultSignalNameUserVisible, out exists, out signalConfigState));
-                if (!exists || signalConfigState != 256)
+                TestForError(instrSession.Impl.CheckIfSignalExists(RFmxNRMX.DefaultSignalNameUserVisible, out exists, out personality));
+                if (!exists || personality != 256)
                 {
                     // The last argument works out to Log2(256) + 1 = 8 + 1 = 9. The cast to int
                     // truncates the double returned by Math.Log, so any rounding just below 8
@@ -239,7 +239,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 }
 
                 // After a failure, the current signal or list is checked again on the driver side.
-                // If it no longer exists with state 256, its local registration is dropped so a
+                // If it no longer exists with personality 256, its local registration is dropped so a
                 // stale wrapper is not reused.
                 if (Session._signalConfigurationMode == RFmxNRMXSignalConfigurationMode.Signal)
                 {
@@ -273,19 +273,19 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             bool exists = false;
             if (Session.SignalConfigurationName.Equals(RFmxNRMX.DefaultSignalName, StringComparison.OrdinalIgnoreCase))
             {
-                bool exists1;
-                int signalConfigState;
-                // The status of the check call itself is ignored. exists1 is combined with the
-                // state so that only an existing configuration in state 256 counts.
-                InstrSession.Impl.CheckIfSignalExists(RFmxNRMX.DefaultSignalNameUserVisible, out exists1, out signalConfigState);
-                exists = exists1 && signalConfigState == 256;
+                bool signalExists;
+                int personality;
+                // The status of the check call itself is ignored. signalExists is combined with the
+                // personality so that only an existing configuration of personality 256 counts.
+                InstrSession.Impl.CheckIfSignalExists(RFmxNRMX.DefaultSignalNameUserVisible, out signalExists, out personality);
+                exists = signalExists && personality == 256;
             }
             else
             {
-                bool exists1;
-                int signalConfigState;
-                InstrSession.Impl.CheckIfSignalExists(Session.SignalConfigurationName, out exists1, out signalConfigState);
-                exists = exists1 && signalConfigState == 256;
+                bool signalExists;
+                int personality;
+                InstrSession.Impl.CheckIfSignalExists(Session.SignalConfigurationName, out signalExists, out personality);
+                exists = signalExists && personality == 256;
             }
 
             return exists;
@@ -295,11 +295,11 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         public bool CheckIfCurrentListExists()
         {
             bool exists;
-            int signalConfigState;
+            int personality;
             // Like the signal check, this counts the list as present only when it exists and its
-            // state is 256. The check call's own status is not examined.
-            InstrSession.Impl.CheckIfListExists(Session._listName, out exists, out signalConfigState);
-            return exists && signalConfigState == 256;
+            // personality is 256. The check call's own status is not examined.
+            InstrSession.Impl.CheckIfListExists(Session._listName, out exists, out personality);
+            return exists && personality == 256;
         }
 
         /// <summary>
@@ -1220,7 +1220,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             double tempXIncrement = 0.0, tempT0 = 0.0;
             // The driver's out parameters are ordered x increment first, then t0. That order must
             // stay in step with the native signature.
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchInBandEmissionTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempInBandEmission, ref tempInBandEmissionMask, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchInBandEmissionTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempInBandEmission, ref tempInBandEmissionMask, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 inBandEmission = inBandEmission ?? new AnalogWaveform<float>(arraySize);
@@ -1239,15 +1239,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 tempInBandEmissionMask = tempInBandEmissionMaskWaveformService.RequestBuffer(arraySize).Array;
                 // If this second call throws, the waveforms have already been invalidated and
                 // resized, but their timing has not been set.
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchInBandEmissionTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempInBandEmission, ref tempInBandEmissionMask, arraySize, out tempArraySize));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchInBandEmissionTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempInBandEmission, ref tempInBandEmissionMask, arraySize, out tempArraySize));
                 // Timing is set without raising an event, so that the single OnChanged call below
                 // covers both the data and the timing. The sample interval is tempXIncrement and
                 // the offset is tempT0, both in seconds.
-                tempInBandEmissionWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                tempInBandEmissionWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 // One change notification covering every sample, raised after both the data and
                 // the timing are final.
                 tempInBandEmissionWaveformService.OnChanged(0, inBandEmission.SampleCount, Restricted.WaveformChangeType.All);
-                tempInBandEmissionMaskWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                tempInBandEmissionMaskWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 tempInBandEmissionMaskWaveformService.OnChanged(0, inBandEmissionMask.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1299,15 +1299,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempPbchDataRmsEvmPerSubcarrierMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDataRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPbchDataRmsEvmPerSubcarrierMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDataRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPbchDataRmsEvmPerSubcarrierMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 pbchDataRmsEvmPerSubcarrierMean = pbchDataRmsEvmPerSubcarrierMean ?? new AnalogWaveform<float>(arraySize);
                 var outputPbchDataRmsEvmPerSubcarrierMeanWaveformService = ((IServiceProvider)pbchDataRmsEvmPerSubcarrierMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputPbchDataRmsEvmPerSubcarrierMeanWaveformService.InvalidateData();
                 tempPbchDataRmsEvmPerSubcarrierMean = outputPbchDataRmsEvmPerSubcarrierMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDataRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPbchDataRmsEvmPerSubcarrierMean, arraySize, out tempArraySize));
-                outputPbchDataRmsEvmPerSubcarrierMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDataRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPbchDataRmsEvmPerSubcarrierMean, arraySize, out tempArraySize));
+                outputPbchDataRmsEvmPerSubcarrierMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputPbchDataRmsEvmPerSubcarrierMeanWaveformService.OnChanged(0, pbchDataRmsEvmPerSubcarrierMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1320,15 +1320,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempPbchDataRmsEvmPerSymbolMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDataRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPbchDataRmsEvmPerSymbolMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDataRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPbchDataRmsEvmPerSymbolMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 pbchDataRmsEvmPerSymbolMean = pbchDataRmsEvmPerSymbolMean ?? new AnalogWaveform<float>(arraySize);
                 var outputPbchDataRmsEvmPerSymbolMeanWaveformService = ((IServiceProvider)pbchDataRmsEvmPerSymbolMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputPbchDataRmsEvmPerSymbolMeanWaveformService.InvalidateData();
                 tempPbchDataRmsEvmPerSymbolMean = outputPbchDataRmsEvmPerSymbolMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDataRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPbchDataRmsEvmPerSymbolMean, arraySize, out tempArraySize));
-                outputPbchDataRmsEvmPerSymbolMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDataRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPbchDataRmsEvmPerSymbolMean, arraySize, out tempArraySize));
+                outputPbchDataRmsEvmPerSymbolMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputPbchDataRmsEvmPerSymbolMeanWaveformService.OnChanged(0, pbchDataRmsEvmPerSymbolMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1372,15 +1372,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempPbchDmrsRmsEvmPerSubcarrierMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDmrsRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPbchDmrsRmsEvmPerSubcarrierMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDmrsRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPbchDmrsRmsEvmPerSubcarrierMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 pbchDmrsRmsEvmPerSubcarrierMean = pbchDmrsRmsEvmPerSubcarrierMean ?? new AnalogWaveform<float>(arraySize);
                 var outputPbchDmrsRmsEvmPerSubcarrierMeanWaveformService = ((IServiceProvider)pbchDmrsRmsEvmPerSubcarrierMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputPbchDmrsRmsEvmPerSubcarrierMeanWaveformService.InvalidateData();
                 tempPbchDmrsRmsEvmPerSubcarrierMean = outputPbchDmrsRmsEvmPerSubcarrierMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDmrsRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPbchDmrsRmsEvmPerSubcarrierMean, arraySize, out tempArraySize));
-                outputPbchDmrsRmsEvmPerSubcarrierMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDmrsRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPbchDmrsRmsEvmPerSubcarrierMean, arraySize, out tempArraySize));
+                outputPbchDmrsRmsEvmPerSubcarrierMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputPbchDmrsRmsEvmPerSubcarrierMeanWaveformService.OnChanged(0, pbchDmrsRmsEvmPerSubcarrierMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1393,15 +1393,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempPbchDmrsRmsEvmPerSymbolMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDmrsRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPbchDmrsRmsEvmPerSymbolMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDmrsRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPbchDmrsRmsEvmPerSymbolMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 pbchDmrsRmsEvmPerSymbolMean = pbchDmrsRmsEvmPerSymbolMean ?? new AnalogWaveform<float>(arraySize);
                 var outputPbchDmrsRmsEvmPerSymbolMeanWaveformService = ((IServiceProvider)pbchDmrsRmsEvmPerSymbolMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputPbchDmrsRmsEvmPerSymbolMeanWaveformService.InvalidateData();
                 tempPbchDmrsRmsEvmPerSymbolMean = outputPbchDmrsRmsEvmPerSymbolMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDmrsRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPbchDmrsRmsEvmPerSymbolMean, arraySize, out tempArraySize));
-                outputPbchDmrsRmsEvmPerSymbolMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPbchDmrsRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPbchDmrsRmsEvmPerSymbolMean, arraySize, out tempArraySize));
+                outputPbchDmrsRmsEvmPerSymbolMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputPbchDmrsRmsEvmPerSymbolMeanWaveformService.OnChanged(0, pbchDmrsRmsEvmPerSymbolMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1633,15 +1633,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempPeakEvmPerSlotMaximum = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSlotMaximumTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPeakEvmPerSlotMaximum, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSlotMaximumTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPeakEvmPerSlotMaximum, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 peakEvmPerSlotMaximum = peakEvmPerSlotMaximum ?? new AnalogWaveform<float>(arraySize);
                 var outputPeakEvmPerSlotMaximumWaveformService = ((IServiceProvider)peakEvmPerSlotMaximum).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputPeakEvmPerSlotMaximumWaveformService.InvalidateData();
                 tempPeakEvmPerSlotMaximum = outputPeakEvmPerSlotMaximumWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSlotMaximumTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPeakEvmPerSlotMaximum, arraySize, out tempArraySize));
-                outputPeakEvmPerSlotMaximumWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSlotMaximumTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPeakEvmPerSlotMaximum, arraySize, out tempArraySize));
+                outputPeakEvmPerSlotMaximumWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputPeakEvmPerSlotMaximumWaveformService.OnChanged(0, peakEvmPerSlotMaximum.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1654,15 +1654,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempPeakEvmPerSubcarrierMaximum = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSubcarrierMaximumTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPeakEvmPerSubcarrierMaximum, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSubcarrierMaximumTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPeakEvmPerSubcarrierMaximum, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 peakEvmPerSubcarrierMaximum = peakEvmPerSubcarrierMaximum ?? new AnalogWaveform<float>(arraySize);
                 var outputPeakEvmPerSubcarrierMaximumWaveformService = ((IServiceProvider)peakEvmPerSubcarrierMaximum).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputPeakEvmPerSubcarrierMaximumWaveformService.InvalidateData();
                 tempPeakEvmPerSubcarrierMaximum = outputPeakEvmPerSubcarrierMaximumWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSubcarrierMaximumTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPeakEvmPerSubcarrierMaximum, arraySize, out tempArraySize));
-                outputPeakEvmPerSubcarrierMaximumWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSubcarrierMaximumTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPeakEvmPerSubcarrierMaximum, arraySize, out tempArraySize));
+                outputPeakEvmPerSubcarrierMaximumWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputPeakEvmPerSubcarrierMaximumWaveformService.OnChanged(0, peakEvmPerSubcarrierMaximum.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1675,15 +1675,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempPeakEvmPerSymbolMaximum = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSymbolMaximumTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPeakEvmPerSymbolMaximum, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSymbolMaximumTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPeakEvmPerSymbolMaximum, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 peakEvmPerSymbolMaximum = peakEvmPerSymbolMaximum ?? new AnalogWaveform<float>(arraySize);
                 var outputPeakEvmPerSymbolMaximumWaveformService = ((IServiceProvider)peakEvmPerSymbolMaximum).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputPeakEvmPerSymbolMaximumWaveformService.InvalidateData();
                 tempPeakEvmPerSymbolMaximum = outputPeakEvmPerSymbolMaximumWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSymbolMaximumTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPeakEvmPerSymbolMaximum, arraySize, out tempArraySize));
-                outputPeakEvmPerSymbolMaximumWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPeakEvmPerSymbolMaximumTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPeakEvmPerSymbolMaximum, arraySize, out tempArraySize));
+                outputPeakEvmPerSymbolMaximumWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputPeakEvmPerSymbolMaximumWaveformService.OnChanged(0, peakEvmPerSymbolMaximum.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1727,15 +1727,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempPssRmsEvmPerSubcarrierMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPssRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPssRmsEvmPerSubcarrierMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPssRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPssRmsEvmPerSubcarrierMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 pssRmsEvmPerSubcarrierMean = pssRmsEvmPerSubcarrierMean ?? new AnalogWaveform<float>(arraySize);
                 var outputPssRmsEvmPerSubcarrierMeanWaveformService = ((IServiceProvider)pssRmsEvmPerSubcarrierMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputPssRmsEvmPerSubcarrierMeanWaveformService.InvalidateData();
                 tempPssRmsEvmPerSubcarrierMean = outputPssRmsEvmPerSubcarrierMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPssRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPssRmsEvmPerSubcarrierMean, arraySize, out tempArraySize));
-                outputPssRmsEvmPerSubcarrierMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPssRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPssRmsEvmPerSubcarrierMean, arraySize, out tempArraySize));
+                outputPssRmsEvmPerSubcarrierMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputPssRmsEvmPerSubcarrierMeanWaveformService.OnChanged(0, pssRmsEvmPerSubcarrierMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1748,15 +1748,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempPssRmsEvmPerSymbolMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPssRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPssRmsEvmPerSymbolMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPssRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPssRmsEvmPerSymbolMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 pssRmsEvmPerSymbolMean = pssRmsEvmPerSymbolMean ?? new AnalogWaveform<float>(arraySize);
                 var outputPssRmsEvmPerSymbolMeanWaveformService = ((IServiceProvider)pssRmsEvmPerSymbolMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputPssRmsEvmPerSymbolMeanWaveformService.InvalidateData();
                 tempPssRmsEvmPerSymbolMean = outputPssRmsEvmPerSymbolMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPssRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPssRmsEvmPerSymbolMean, arraySize, out tempArraySize));
-                outputPssRmsEvmPerSymbolMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPssRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPssRmsEvmPerSymbolMean, arraySize, out tempArraySize));
+                outputPssRmsEvmPerSymbolMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputPssRmsEvmPerSymbolMeanWaveformService.OnChanged(0, pssRmsEvmPerSymbolMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1829,15 +1829,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempRmsEvmPerSlotMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmPerSlotMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempRmsEvmPerSlotMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmPerSlotMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempRmsEvmPerSlotMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 rmsEvmPerSlotMean = rmsEvmPerSlotMean ?? new AnalogWaveform<float>(arraySize);
                 var outputRmsEvmPerSlotMeanWaveformService = ((IServiceProvider)rmsEvmPerSlotMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputRmsEvmPerSlotMeanWaveformService.InvalidateData();
                 tempRmsEvmPerSlotMean = outputRmsEvmPerSlotMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmPerSlotMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempRmsEvmPerSlotMean, arraySize, out tempArraySize));
-                outputRmsEvmPerSlotMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmPerSlotMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempRmsEvmPerSlotMean, arraySize, out tempArraySize));
+                outputRmsEvmPerSlotMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputRmsEvmPerSlotMeanWaveformService.OnChanged(0, rmsEvmPerSlotMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1850,15 +1850,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempRmsEvmPerSubcarrierMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempRmsEvmPerSubcarrierMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempRmsEvmPerSubcarrierMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 rmsEvmPerSubcarrierMean = rmsEvmPerSubcarrierMean ?? new AnalogWaveform<float>(arraySize);
                 var outputRmsEvmPerSubcarrierMeanWaveformService = ((IServiceProvider)rmsEvmPerSubcarrierMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputRmsEvmPerSubcarrierMeanWaveformService.InvalidateData();
                 tempRmsEvmPerSubcarrierMean = outputRmsEvmPerSubcarrierMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempRmsEvmPerSubcarrierMean, arraySize, out tempArraySize));
-                outputRmsEvmPerSubcarrierMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempRmsEvmPerSubcarrierMean, arraySize, out tempArraySize));
+                outputRmsEvmPerSubcarrierMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputRmsEvmPerSubcarrierMeanWaveformService.OnChanged(0, rmsEvmPerSubcarrierMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1871,15 +1871,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempRmsEvmPerSymbolMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempRmsEvmPerSymbolMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempRmsEvmPerSymbolMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 rmsEvmPerSymbolMean = rmsEvmPerSymbolMean ?? new AnalogWaveform<float>(arraySize);
                 var outputRmsEvmPerSymbolMeanWaveformService = ((IServiceProvider)rmsEvmPerSymbolMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputRmsEvmPerSymbolMeanWaveformService.InvalidateData();
                 tempRmsEvmPerSymbolMean = outputRmsEvmPerSymbolMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempRmsEvmPerSymbolMean, arraySize, out tempArraySize));
-                outputRmsEvmPerSymbolMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempRmsEvmPerSymbolMean, arraySize, out tempArraySize));
+                outputRmsEvmPerSymbolMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputRmsEvmPerSymbolMeanWaveformService.OnChanged(0, rmsEvmPerSymbolMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1892,15 +1892,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempRmsEvmHighPerSymbolMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmHighPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempRmsEvmHighPerSymbolMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmHighPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempRmsEvmHighPerSymbolMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 rmsEvmHighPerSymbolMean = rmsEvmHighPerSymbolMean ?? new AnalogWaveform<float>(arraySize);
                 var outputRmsEvmHighPerSymbolMeanWaveformService = ((IServiceProvider)rmsEvmHighPerSymbolMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputRmsEvmHighPerSymbolMeanWaveformService.InvalidateData();
                 tempRmsEvmHighPerSymbolMean = outputRmsEvmHighPerSymbolMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmHighPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempRmsEvmHighPerSymbolMean, arraySize, out tempArraySize));
-                outputRmsEvmHighPerSymbolMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmHighPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempRmsEvmHighPerSymbolMean, arraySize, out tempArraySize));
+                outputRmsEvmHighPerSymbolMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputRmsEvmHighPerSymbolMeanWaveformService.OnChanged(0, rmsEvmHighPerSymbolMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1913,15 +1913,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempRmsEvmLowPerSymbolMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmLowPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempRmsEvmLowPerSymbolMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmLowPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempRmsEvmLowPerSymbolMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 rmsEvmLowPerSymbolMean = rmsEvmLowPerSymbolMean ?? new AnalogWaveform<float>(arraySize);
                 var outputRmsEvmLowPerSymbolMeanWaveformService = ((IServiceProvider)rmsEvmLowPerSymbolMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputRmsEvmLowPerSymbolMeanWaveformService.InvalidateData();
                 tempRmsEvmLowPerSymbolMean = outputRmsEvmLowPerSymbolMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmLowPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempRmsEvmLowPerSymbolMean, arraySize, out tempArraySize));
-                outputRmsEvmLowPerSymbolMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchRmsEvmLowPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempRmsEvmLowPerSymbolMean, arraySize, out tempArraySize));
+                outputRmsEvmLowPerSymbolMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputRmsEvmLowPerSymbolMeanWaveformService.OnChanged(0, rmsEvmLowPerSymbolMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1934,15 +1934,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempTransientPeriodLocations = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchTransientPeriodLocationsTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempTransientPeriodLocations, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchTransientPeriodLocationsTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempTransientPeriodLocations, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 transientPeriodLocations = transientPeriodLocations ?? new AnalogWaveform<float>(arraySize);
                 var outputTransientPeriodLocationsWaveformService = ((IServiceProvider)transientPeriodLocations).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputTransientPeriodLocationsWaveformService.InvalidateData();
                 tempTransientPeriodLocations = outputTransientPeriodLocationsWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchTransientPeriodLocationsTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempTransientPeriodLocations, arraySize, out tempArraySize));
-                outputTransientPeriodLocationsWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchTransientPeriodLocationsTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempTransientPeriodLocations, arraySize, out tempArraySize));
+                outputTransientPeriodLocationsWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputTransientPeriodLocationsWaveformService.OnChanged(0, transientPeriodLocations.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1955,15 +1955,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempPuschPhaseOffset = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPuschPhaseOffsetTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPuschPhaseOffset, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPuschPhaseOffsetTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPuschPhaseOffset, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 puschPhaseOffset = puschPhaseOffset ?? new AnalogWaveform<float>(arraySize);
                 var outputPuschPhaseOffsetWaveformService = ((IServiceProvider)puschPhaseOffset).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputPuschPhaseOffsetWaveformService.InvalidateData();
                 tempPuschPhaseOffset = outputPuschPhaseOffsetWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPuschPhaseOffsetTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPuschPhaseOffset, arraySize, out tempArraySize));
-                outputPuschPhaseOffsetWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchPuschPhaseOffsetTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPuschPhaseOffset, arraySize, out tempArraySize));
+                outputPuschPhaseOffsetWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputPuschPhaseOffsetWaveformService.OnChanged(0, puschPhaseOffset.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -1976,15 +1976,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempFrequencyErrorPerSlotMaximum = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchFrequencyErrorPerSlotMaximumTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempFrequencyErrorPerSlotMaximum, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchFrequencyErrorPerSlotMaximumTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempFrequencyErrorPerSlotMaximum, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 frequencyErrorPerSlotMaximum = frequencyErrorPerSlotMaximum ?? new AnalogWaveform<float>(arraySize);
                 var outputFrequencyErrorPerSlotMaximumWaveformService = ((IServiceProvider)frequencyErrorPerSlotMaximum).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputFrequencyErrorPerSlotMaximumWaveformService.InvalidateData();
                 tempFrequencyErrorPerSlotMaximum = outputFrequencyErrorPerSlotMaximumWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchFrequencyErrorPerSlotMaximumTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempFrequencyErrorPerSlotMaximum, arraySize, out tempArraySize));
-                outputFrequencyErrorPerSlotMaximumWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchFrequencyErrorPerSlotMaximumTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempFrequencyErrorPerSlotMaximum, arraySize, out tempArraySize));
+                outputFrequencyErrorPerSlotMaximumWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputFrequencyErrorPerSlotMaximumWaveformService.OnChanged(0, frequencyErrorPerSlotMaximum.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -2092,15 +2092,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempSssRmsEvmPerSubcarrierMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchSssRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempSssRmsEvmPerSubcarrierMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchSssRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempSssRmsEvmPerSubcarrierMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 sssRmsEvmPerSubcarrierMean = sssRmsEvmPerSubcarrierMean ?? new AnalogWaveform<float>(arraySize);
                 var outputSssRmsEvmPerSubcarrierMeanWaveformService = ((IServiceProvider)sssRmsEvmPerSubcarrierMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputSssRmsEvmPerSubcarrierMeanWaveformService.InvalidateData();
                 tempSssRmsEvmPerSubcarrierMean = outputSssRmsEvmPerSubcarrierMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchSssRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempSssRmsEvmPerSubcarrierMean, arraySize, out tempArraySize));
-                outputSssRmsEvmPerSubcarrierMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchSssRmsEvmPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempSssRmsEvmPerSubcarrierMean, arraySize, out tempArraySize));
+                outputSssRmsEvmPerSubcarrierMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputSssRmsEvmPerSubcarrierMeanWaveformService.OnChanged(0, sssRmsEvmPerSubcarrierMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -2113,15 +2113,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempSssRmsEvmPerSymbolMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchSssRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempSssRmsEvmPerSymbolMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchSssRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempSssRmsEvmPerSymbolMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 sssRmsEvmPerSymbolMean = sssRmsEvmPerSymbolMean ?? new AnalogWaveform<float>(arraySize);
                 var outputSssRmsEvmPerSymbolMeanWaveformService = ((IServiceProvider)sssRmsEvmPerSymbolMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputSssRmsEvmPerSymbolMeanWaveformService.InvalidateData();
                 tempSssRmsEvmPerSymbolMean = outputSssRmsEvmPerSymbolMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchSssRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempSssRmsEvmPerSymbolMean, arraySize, out tempArraySize));
-                outputSssRmsEvmPerSymbolMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchSssRmsEvmPerSymbolMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempSssRmsEvmPerSymbolMean, arraySize, out tempArraySize));
+                outputSssRmsEvmPerSymbolMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputSssRmsEvmPerSymbolMeanWaveformService.OnChanged(0, sssRmsEvmPerSymbolMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -2155,15 +2155,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempIQGainImbalancePerSubcarrierMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchIQGainImbalancePerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempIQGainImbalancePerSubcarrierMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchIQGainImbalancePerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempIQGainImbalancePerSubcarrierMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 IQGainImbalancePerSubcarrierMean = IQGainImbalancePerSubcarrierMean ?? new AnalogWaveform<float>(arraySize);
                 var outputIQGainImbalancePerSubcarrierMeanWaveformService = ((IServiceProvider)IQGainImbalancePerSubcarrierMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputIQGainImbalancePerSubcarrierMeanWaveformService.InvalidateData();
                 tempIQGainImbalancePerSubcarrierMean = outputIQGainImbalancePerSubcarrierMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchIQGainImbalancePerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempIQGainImbalancePerSubcarrierMean, arraySize, out tempArraySize));
-                outputIQGainImbalancePerSubcarrierMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchIQGainImbalancePerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempIQGainImbalancePerSubcarrierMean, arraySize, out tempArraySize));
+                outputIQGainImbalancePerSubcarrierMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputIQGainImbalancePerSubcarrierMeanWaveformService.OnChanged(0, IQGainImbalancePerSubcarrierMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -2176,15 +2176,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempIQQuadratureErrorPerSubcarrierMean = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchIQQuadratureErrorPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempIQQuadratureErrorPerSubcarrierMean, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.ModAccFetchIQQuadratureErrorPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempIQQuadratureErrorPerSubcarrierMean, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 IQQuadratureErrorPerSubcarrierMean = IQQuadratureErrorPerSubcarrierMean ?? new AnalogWaveform<float>(arraySize);
                 var outputIQQuadratureErrorPerSubcarrierMeanWaveformService = ((IServiceProvider)IQQuadratureErrorPerSubcarrierMean).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputIQQuadratureErrorPerSubcarrierMeanWaveformService.InvalidateData();
                 tempIQQuadratureErrorPerSubcarrierMean = outputIQQuadratureErrorPerSubcarrierMeanWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchIQQuadratureErrorPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempIQQuadratureErrorPerSubcarrierMean, arraySize, out tempArraySize));
-                outputIQQuadratureErrorPerSubcarrierMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.ModAccFetchIQQuadratureErrorPerSubcarrierMeanTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempIQQuadratureErrorPerSubcarrierMean, arraySize, out tempArraySize));
+                outputIQQuadratureErrorPerSubcarrierMeanWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputIQQuadratureErrorPerSubcarrierMeanWaveformService.OnChanged(0, IQQuadratureErrorPerSubcarrierMean.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -2297,15 +2297,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempPower = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.TxpFetchPowerTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPower, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.TxpFetchPowerTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPower, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 power = power ?? new AnalogWaveform<float>(arraySize);
                 var outputPowerWaveformService = ((IServiceProvider)power).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputPowerWaveformService.InvalidateData();
                 tempPower = outputPowerWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.TxpFetchPowerTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempPower, arraySize, out tempArraySize));
-                outputPowerWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.TxpFetchPowerTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempPower, arraySize, out tempArraySize));
+                outputPowerWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputPowerWaveformService.OnChanged(0, power.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -2349,7 +2349,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempAbsoluteLimit = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.PvtFetchSignalPowerTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempSignalPower, ref tempAbsoluteLimit, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.PvtFetchSignalPowerTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempSignalPower, ref tempAbsoluteLimit, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 signalPower = signalPower ?? new AnalogWaveform<float>(arraySize);
@@ -2360,10 +2360,10 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 var outputAbsoluteLimitWaveformService = ((IServiceProvider)absoluteLimit).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputAbsoluteLimitWaveformService.InvalidateData();
                 tempAbsoluteLimit = outputAbsoluteLimitWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.PvtFetchSignalPowerTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempSignalPower, ref tempAbsoluteLimit, arraySize, out tempArraySize));
-                outputSignalPowerWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.PvtFetchSignalPowerTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempSignalPower, ref tempAbsoluteLimit, arraySize, out tempArraySize));
+                outputSignalPowerWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputSignalPowerWaveformService.OnChanged(0, signalPower.SampleCount, Restricted.WaveformChangeType.All);
-                outputAbsoluteLimitWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                outputAbsoluteLimitWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputAbsoluteLimitWaveformService.OnChanged(0, absoluteLimit.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
@@ -2376,15 +2376,15 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             float[] tempWindowedSignalPower = null;
             int tempArraySize = 0, arraySize = 0;
             double tempT0 = 0.0, tempXIncrement = 0.0;
-            status = TestForError(RFmxNRMXNativeMethods.PvtFetchWindowedSignalPowerTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempWindowedSignalPower, tempArraySize, out arraySize));
+            status = TestForError(RFmxNRMXNativeMethods.PvtFetchWindowedSignalPowerTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempWindowedSignalPower, tempArraySize, out arraySize));
             if (status >= 0)
             {
                 windowedSignalPower = windowedSignalPower ?? new AnalogWaveform<float>(arraySize);
                 var outputWindowedSignalPowerWaveformService = ((IServiceProvider)windowedSignalPower).GetService(typeof(Restricted.IAnalogWaveformService2<float>)) as Restricted.IAnalogWaveformService2<float>;
                 outputWindowedSignalPowerWaveformService.InvalidateData();
                 tempWindowedSignalPower = outputWindowedSignalPowerWaveformService.RequestBuffer(arraySize).Array;
-                status = TestForError(RFmxNRMXNativeMethods.PvtFetchWindowedSignalPowerTrace(InstrHandle, selectorString, timeout, out tempXIncrement, out tempT0, ref tempWindowedSignalPower, arraySize, out tempArraySize));
-                outputWindowedSignalPowerWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempT0), new PrecisionTimeSpan(tempXIncrement)));
+                status = TestForError(RFmxNRMXNativeMethods.PvtFetchWindowedSignalPowerTrace(InstrHandle, selectorString, timeout, out tempT0, out tempXIncrement, ref tempWindowedSignalPower, arraySize, out tempArraySize));
+                outputWindowedSignalPowerWaveformService.SetTimingNoChangedEvent(PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(tempXIncrement), new PrecisionTimeSpan(tempT0)));
                 outputWindowedSignalPowerWaveformService.OnChanged(0, windowedSignalPower.SampleCount, Restricted.WaveformChangeType.All);
             }
             return status;
