@@ -124,7 +124,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         {
             int tempCreatedStepIndex = 0;
             int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CreateListStep(_grpcSessionInfo, selectorString, out tempCreatedStepIndex); });
-            createdStepIndex = (int)tempCreatedStepIndex;
+            createdStepIndex = tempCreatedStepIndex;
             return retVal;
         }
 
@@ -219,7 +219,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             int tempErrorCode = 0;
             string tempErrorDescription = string.Empty;
             int ret = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.GetError(_grpcSessionInfo, out tempErrorCode, out tempErrorDescription); });
-            errorCode = (int)tempErrorCode;
+            errorCode = tempErrorCode;
             errorDescription = tempErrorDescription;
             return ret;
         }
@@ -492,7 +492,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         {
             double referenceLevelTemp = 0.0;
             int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AutoLevel(_grpcSessionInfo, selectorString, measurementInterval, out referenceLevelTemp); });
-            referenceLevel = (double)referenceLevelTemp;
+            referenceLevel = referenceLevelTemp;
             return retVal;
         }
 
@@ -501,7 +501,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         {
             bool isDoneTemp = false;
             int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.CheckMeasurementStatus(_grpcSessionInfo, selectorString, out isDoneTemp); });
-            isDone = (bool)isDoneTemp;
+            isDone = isDoneTemp;
             return retVal;
         }
 
@@ -599,7 +599,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             }
             bool averagingDoneTemp = false;
             int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AnalyzeIQ(_grpcSessionInfo, selectorString, resultName, x0, dx, complexWaveformData, reset, out averagingDoneTemp); });
-            averagingDone = (bool)averagingDoneTemp;
+            averagingDone = averagingDoneTemp;
             return retVal;
         }
 
@@ -619,7 +619,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             }
             bool averagingDoneTemp = false;
             int retVal = TestForError(() => { return NRGrpc.Internal.RFmxNRMXGrpcMethods.AnalyzeSpectrum(_grpcSessionInfo, selectorString, resultName, x0, dx, spectrumData, reset, out averagingDoneTemp); });
-            averagingDone = (bool)averagingDoneTemp;
+            averagingDone = averagingDoneTemp;
             return retVal;
         }
 

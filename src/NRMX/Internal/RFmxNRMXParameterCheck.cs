@@ -72,7 +72,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         /// Returns the common length of all non-null, non-empty arrays and throws if two differ;
         /// null and zero-length arrays are skipped, and 0 comes back when none has elements.
         /// </summary>
-        internal static int ValidateArrayParameterSizesAreEqual(string[] arrayParamterNames, params Array[] arrayParameters)
+        internal static int ValidateArrayParameterSizesAreEqual(string[] arrayParameterNames, params Array[] arrayParameters)
         {
             // currentSize of -1 marks that no sized array has been seen yet; expectedSize stays 0
             // for that case.
@@ -92,7 +92,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                     {
                         // The message lists every non-null array, including empty ones that were
                         // not compared.
-                        throw RFmxNRMXExceptionBuilder.ArraySizeMismatch(GetNonNullArrayParameterNames(arrayParamterNames, arrayParameters), null);
+                        throw RFmxNRMXExceptionBuilder.ArraySizeMismatch(GetNonNullArrayParameterNames(arrayParameterNames, arrayParameters), null);
                     }
                 }
             }
@@ -100,10 +100,10 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         }
 
         /// <summary>
-        /// Names and arrays are paired by index, so arrayParamterNames must be at least as long as
+        /// Names and arrays are paired by index, so arrayParameterNames must be at least as long as
         /// arrayParameters.
         /// </summary>
-        private static string GetNonNullArrayParameterNames(string[] arrayParamterNames, Array[] arrayParameters)
+        private static string GetNonNullArrayParameterNames(string[] arrayParameterNames, Array[] arrayParameters)
         {
             System.Text.StringBuilder nonNullArrayParameterNames = new System.Text.StringBuilder();
             for (int i = 0; i < arrayParameters.Length; i++)
@@ -112,7 +112,7 @@ namespace NationalInstruments.RFmx.NRMX.Internal
                 {
                     // Each name is followed by a comma and the trailing one is removed below; for
                     // example names a and c give "a,c".
-                    nonNullArrayParameterNames.AppendFormat("{0}{1}", arrayParamterNames[i], ",");
+                    nonNullArrayParameterNames.AppendFormat("{0}{1}", arrayParameterNames[i], ",");
                 }
             }
             // The guard avoids removing from an empty builder when every array is null.
