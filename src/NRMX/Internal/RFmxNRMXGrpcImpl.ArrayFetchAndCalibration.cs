@@ -399,11 +399,11 @@ namespace NationalInstruments.RFmx.NRMX.Internal
             return returnValue;
         }
 
-        internal static string[] SplitStringByComma(string commaSeperatedString)
+        internal static string[] SplitStringByComma(string commaSeparatedString)
         {
             // Empty entries are dropped, so "a,,b" gives ["a","b"] and an empty string gives an
             // empty array. A null input throws.
-            return commaSeperatedString.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            return commaSeparatedString.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
         }
 
         [SecurityCritical]

@@ -2614,9 +2614,9 @@ namespace NationalInstruments.RFmx.NRMX.Internal
         /// Empty entries are removed, so "a,,b," gives ["a", "b"] and an empty string gives a
         /// zero-length array. A null input throws NullReferenceException.
         /// </summary>
-        internal static string[] SplitStringByComma(string commaSeperatedString)
+        internal static string[] SplitStringByComma(string commaSeparatedString)
         {
-            return commaSeperatedString.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            return commaSeparatedString.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
         }
 
         [SecurityCritical]
