@@ -1,4 +1,4 @@
-// Runs every job of the NR personality once on a native instrument session of the driver stand-in
+// Runs every feature of the NR personality once on a native instrument session of the driver stand-in
 // and once on a session through a device server, and prints what comes back. The device server's
 // address is the first argument; without one, the device server stand-in is started here on a free
 // loopback port.
@@ -15,18 +15,18 @@ internal static class Program
         using (var instr = new RFmxInstrMX("Analyzer1", ""))
         {
             Console.WriteLine("== native session");
-            RunJobs(instr);
+            RunFeatures(instr);
         }
 
         Uri deviceServer = new Uri(args.Length > 0 ? args[0] : DeviceServerHost.Address(DeviceServerHost.Start("--DeviceServer:Port=0")));
         using (var instr = new RFmxInstrMX(deviceServer, "Analyzer1", ""))
         {
             Console.WriteLine("== gRPC session on " + deviceServer);
-            RunJobs(instr);
+            RunFeatures(instr);
         }
     }
 
-    private static void RunJobs(RFmxInstrMX instr)
+    private static void RunFeatures(RFmxInstrMX instr)
     {
         RFmxNRMX defaultSignal = instr.GetNRSignalConfiguration();
         Console.WriteLine("default signal, asked twice, same object: " + ReferenceEquals(defaultSignal, instr.GetNRSignalConfiguration()));

@@ -1,5 +1,5 @@
 // Stand-in for the device server that commands instruments: an ASP.NET Core gRPC server on
-// 127.0.0.1 that serves the session-level RPCs and the NR RPCs the jobs reach, forwarding each to
+// 127.0.0.1 that serves the session-level RPCs and the NR RPCs the library reaches, forwarding each to
 // the instrument driver stand-in. The port comes from the setting DeviceServer:Port (0 takes a free
 // one). Run it with: dotnet run --project stubs/DeviceServer [--DeviceServer:Port=N]
 using System;

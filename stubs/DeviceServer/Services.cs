@@ -1,5 +1,5 @@
 // Part of the device server stand-in: the session-level service and the NR service. Each RPC the
-// jobs reach forwards to the driver stand-in; the others stay unimplemented.
+// library reaches forwards to the driver stand-in; the others stay unimplemented.
 using System;
 using System.Linq;
 using System.Threading.Tasks;

@@ -4,7 +4,7 @@
  * per session, the signals (with their personality) and lists, attribute values per selector and
  * attribute id, a reference waveform and noise calibration validity per signal or list, and the
  * last error, and computes its answers from what it is given. Only the entry points that the
- * jobs reach are exported.
+ * library reaches are exported.
  */
 #include <ctype.h>
 #include <math.h>

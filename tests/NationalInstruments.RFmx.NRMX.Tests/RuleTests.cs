@@ -5,7 +5,7 @@ using Xunit;
 
 namespace NationalInstruments.RFmx.NRMX.Tests
 {
-    /// <summary>The rules and error paths that the jobs rest on.</summary>
+    /// <summary>The rules and error paths that the features rest on.</summary>
     public class RuleTests
     {
         [Theory, MemberData(nameof(Sessions.Kinds), MemberType = typeof(Sessions))]

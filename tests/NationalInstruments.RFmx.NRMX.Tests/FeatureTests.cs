@@ -7,8 +7,8 @@ using Xunit;
 
 namespace NationalInstruments.RFmx.NRMX.Tests
 {
-    /// <summary>One test a job, through the public API, for each kind of instrument session.</summary>
-    public class JobTests
+    /// <summary>One test a feature, through the public API, for each kind of instrument session.</summary>
+    public class FeatureTests
     {
         private static bool SignalOnDriver(RFmxInstrMX instr, string name)
         {
